@@ -1,0 +1,23 @@
+namespace AxPDFtoolkitX;
+
+
+using System.Windows.Forms;
+
+public class IgtPDFViewerXEvents_OnViewerMouseUpEvent
+{
+    public PDFtoolkitX.TxgtMouseButton button;
+
+    public PDFtoolkitX.gtShiftStateX shift;
+
+    public int x;
+
+    public int y;
+
+    public IgtPDFViewerXEvents_OnViewerMouseUpEvent(PDFtoolkitX.TxgtMouseButton button, PDFtoolkitX.gtShiftStateX shift, int x, int y)
+    {
+        this.button = button;
+        this.shift = shift;
+        this.x = x;
+        this.y = y;
+    }
+}
