@@ -1,4 +1,4 @@
-using System;
+using System.Collections.Generic;
 using AxPDFtoolkitX;
 using PDFtoolkitX;
 using Xunit;
@@ -54,7 +54,7 @@ public class PDFtoolkitControlTests
         ServerStandIn server = ServerStandIn.Attach(viewer);
         var events = (IgtPDFViewerXEvents)server.Sink;
         var shift = (gtShiftStateX)new ServerStandIn(typeof(gtShiftStateX)).GetTransparentProxy();
-        var received = new System.Collections.Generic.List<string>();
+        var received = new List<string>();
         viewer.OnViewerMouseDown += (sender, e) => received.Add($"down {e.button} {e.x},{e.y} {sender == viewer && e.shift == shift}");
         viewer.OnViewerMouseUp += (sender, e) => received.Add($"up {e.button} {e.x},{e.y} {sender == viewer && e.shift == shift}");
         viewer.OnViewerMouseMove += (sender, e) => received.Add($"move {e.x},{e.y} {sender == viewer && e.shift == shift}");
@@ -78,7 +78,7 @@ public class PDFtoolkitControlTests
         var printer = new AxgtPDFPrinterX();
         ServerStandIn server = ServerStandIn.Attach(printer);
         var events = (IgtPDFPrinterXEvents)server.Sink;
-        var received = new System.Collections.Generic.List<string>();
+        var received = new List<string>();
         printer.OnShow += (sender, e) => received.Add("show");
         printer.OnClose += (sender, e) => received.Add("close");
 

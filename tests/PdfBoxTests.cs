@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using AxPDF_In_The_Box;
 using PDF_In_The_Box;
