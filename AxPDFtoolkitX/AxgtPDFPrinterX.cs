@@ -30,7 +30,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("About", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -40,7 +40,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("About", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -54,7 +54,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Scaling", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -64,7 +64,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Scaling", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -78,7 +78,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -92,7 +92,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ShowSetupDialog", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -102,7 +102,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ShowSetupDialog", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -116,7 +116,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TextOutputPrecision", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -126,7 +126,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("TextOutputPrecision", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -140,7 +140,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Collate", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -150,7 +150,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Collate", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -164,7 +164,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Copies", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -174,7 +174,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Copies", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -188,7 +188,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FromPage", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -198,7 +198,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("FromPage", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -212,7 +212,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MinPage", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -222,7 +222,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MinPage", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -236,7 +236,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MaxPage", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -246,7 +246,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("MaxPage", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -260,7 +260,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintToFile", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -270,7 +270,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintToFile", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -284,7 +284,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintRange", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -294,7 +294,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrintRange", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -308,7 +308,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ToPage", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -318,7 +318,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("ToPage", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -332,7 +332,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx != null && PropsValid())
+            if (ocx != null && PropsValid())
             {
                 return ocx.Enabled;
             }
@@ -344,7 +344,7 @@ public class AxgtPDFPrinterX : AxHost
         {
             base.Enabled = value;
 
-            if ((object)ocx != null)
+            if (ocx != null)
             {
                 ocx.Enabled = value;
             }
@@ -356,7 +356,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CtlVisible", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -366,7 +366,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CtlVisible", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -380,7 +380,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptPrintToFile", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -390,7 +390,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptPrintToFile", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -404,7 +404,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptPageNums", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -414,7 +414,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptPageNums", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -428,7 +428,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptSelection", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -438,7 +438,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptSelection", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -452,7 +452,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptWarning", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -462,7 +462,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptWarning", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -476,7 +476,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptHelp", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -486,7 +486,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptHelp", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -500,7 +500,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptDisablePrintToFile", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -510,7 +510,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrnOptDisablePrintToFile", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -524,7 +524,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CursorStyle", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -534,7 +534,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("CursorStyle", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -548,7 +548,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PDFDocument", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -558,7 +558,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PDFDocument", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -572,7 +572,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AdvancedPrinterSettings", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -582,7 +582,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AdvancedPrinterSettings", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -596,7 +596,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrinterCapabilities", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -606,7 +606,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("PrinterCapabilities", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -620,7 +620,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("RotationAngle", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -630,7 +630,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("RotationAngle", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -644,7 +644,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AutoRotate", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -654,7 +654,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("AutoRotate", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -668,7 +668,7 @@ public class AxgtPDFPrinterX : AxHost
     {
         get
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Title", AxHost.ActiveXInvokeKind.PropertyGet);
             }
@@ -678,7 +678,7 @@ public class AxgtPDFPrinterX : AxHost
 
         set
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("Title", AxHost.ActiveXInvokeKind.PropertySet);
             }
@@ -692,13 +692,13 @@ public class AxgtPDFPrinterX : AxHost
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-            onCloseHandler = (EventHandler)System.Delegate.Combine(onCloseHandler, value);
+            onCloseHandler += value;
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-            onCloseHandler = (EventHandler)System.Delegate.Remove(onCloseHandler, value);
+            onCloseHandler -= value;
         }
     }
 
@@ -707,19 +707,19 @@ public class AxgtPDFPrinterX : AxHost
         [MethodImpl(MethodImplOptions.Synchronized)]
         add
         {
-            onShowHandler = (EventHandler)System.Delegate.Combine(onShowHandler, value);
+            onShowHandler += value;
         }
 
         [MethodImpl(MethodImplOptions.Synchronized)]
         remove
         {
-            onShowHandler = (EventHandler)System.Delegate.Remove(onShowHandler, value);
+            onShowHandler -= value;
         }
     }
 
     public virtual void PrintDoc()
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("PrintDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -729,7 +729,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual void Paint()
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("Paint", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -739,7 +739,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual void InitiateAction()
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("InitiateAction", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -749,7 +749,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual void AboutBox()
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -759,7 +759,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual bool ActivateLicense(string licenseKey)
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("ActivateLicense", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -771,7 +771,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual void Reset()
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("Reset", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -781,7 +781,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual object GetInstalledPrinters()
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("GetInstalledPrinters", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -793,7 +793,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual bool SelectPrinterByIndex(int printerIndex)
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("SelectPrinterByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
@@ -805,7 +805,7 @@ public class AxgtPDFPrinterX : AxHost
 
     public virtual bool SelectPrinterByName(string printerName)
     {
-        if ((object)ocx == null)
+        if (ocx == null)
         {
             throw new AxHost.InvalidActiveXStateException("SelectPrinterByName", AxHost.ActiveXInvokeKind.MethodInvoke);
         }

@@ -238,7 +238,7 @@ namespace AxPDFtoolkitX
             {
                 if ((this.ocx != null) && (this.PropsValid()))
                 {
-                    return System.Windows.Forms.AxHost.GetFontFromIFont((System.Object)this.ocx.Font);
+                    return System.Windows.Forms.AxHost.GetFontFromIFont(this.ocx.Font);
                 }
                 return base.Font;
             }

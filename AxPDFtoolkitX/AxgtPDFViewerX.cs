@@ -1289,7 +1289,7 @@ namespace AxPDFtoolkitX
             {
                 throw new AxHost.InvalidActiveXStateException("GetStandardZoomValue",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (float)ocx.GetStandardZoomValue(zoomType);
+            return ocx.GetStandardZoomValue(zoomType);
         }
 
         public virtual void DisableAutoRange()
