@@ -890,8 +890,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTotalPDFFontsInPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetTotalPDFFontsInPage(pageNo);
-            return returnValue;
+            return this.ocx.GetTotalPDFFontsInPage(pageNo);
         }
 
         /// <summary>
@@ -903,8 +902,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSearchCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSearchCount(searchText, caseSensitive, wholeWord);
-            return returnValue;
+            return this.ocx.GetSearchCount(searchText, caseSensitive, wholeWord);
         }
 
         /// <summary>
@@ -952,8 +950,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToStreamWithNeedappearance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.SaveToStreamWithNeedappearance(needAppearance);
-            return returnValue;
+            return this.ocx.SaveToStreamWithNeedappearance(needAppearance);
         }
 
         /// <summary>
@@ -1697,8 +1694,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtractTextFormatted", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.ExtractTextFormatted(pageNo);
-            return returnValue;
+            return this.ocx.ExtractTextFormatted(pageNo);
         }
 
         /// <summary>
@@ -1722,8 +1718,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPDFElementTypeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFtoolkitX.TxPDFElementType returnValue = this.ocx.GetPDFElementTypeAt(index, pageNo);
-            return returnValue;
+            return this.ocx.GetPDFElementTypeAt(index, pageNo);
         }
 
         /// <summary>
@@ -1787,8 +1782,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTotalPDFElementsInPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetTotalPDFElementsInPage(pageNo);
-            return returnValue;
+            return this.ocx.GetTotalPDFElementsInPage(pageNo);
         }
 
         /// <summary>
@@ -1837,8 +1831,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchFirst", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SearchFirst(searchText, ref textElement, caseSensitive, wholeWord);
-            return returnValue;
+            return this.ocx.SearchFirst(searchText, ref textElement, caseSensitive, wholeWord);
         }
 
         /// <summary>
@@ -1850,8 +1843,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchFirstOnPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SearchFirstOnPage(searchText, ref textElement, caseSensitive, wholeWord, pageNo);
-            return returnValue;
+            return this.ocx.SearchFirstOnPage(searchText, ref textElement, caseSensitive, wholeWord, pageNo);
         }
 
         /// <summary>
@@ -1863,8 +1855,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SearchNext(ref textElement);
-            return returnValue;
+            return this.ocx.SearchNext(ref textElement);
         }
 
         /// <summary>
@@ -1876,8 +1867,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchNextOnPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SearchNextOnPage(ref textElement, pageNo);
-            return returnValue;
+            return this.ocx.SearchNextOnPage(ref textElement, pageNo);
         }
 
         /// <summary>
@@ -2012,8 +2002,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFtoolkitX.TxgtPageMode returnValue = this.ocx.GetPageMode();
-            return returnValue;
+            return this.ocx.GetPageMode();
         }
 
         /// <summary>
@@ -2037,8 +2026,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFtoolkitX.TxgtPageLayout returnValue = this.ocx.GetPageLayout();
-            return returnValue;
+            return this.ocx.GetPageLayout();
         }
 
         /// <summary>
@@ -2062,8 +2050,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWorkFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetWorkFileName();
-            return returnValue;
+            return this.ocx.GetWorkFileName();
         }
 
         /// <summary>
@@ -2075,8 +2062,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPageCount();
-            return returnValue;
+            return this.ocx.GetPageCount();
         }
 
         /// <summary>
@@ -2088,8 +2074,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.SaveToStream();
-            return returnValue;
+            return this.ocx.SaveToStream();
         }
 
         /// <summary>
@@ -2233,8 +2218,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsFormFieldReadOnlyByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsFormFieldReadOnlyByIndex(fieldNo);
-            return returnValue;
+            return this.ocx.IsFormFieldReadOnlyByIndex(fieldNo);
         }
 
         /// <summary>
@@ -2246,8 +2230,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsFormFieldReadOnlyByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsFormFieldReadOnlyByName(fieldName);
-            return returnValue;
+            return this.ocx.IsFormFieldReadOnlyByName(fieldName);
         }
 
         /// <summary>
@@ -2283,8 +2266,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtractText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.ExtractText(pageRange);
-            return returnValue;
+            return this.ocx.ExtractText(pageRange);
         }
 
         /// <summary>
@@ -2344,8 +2326,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetFormFieldNames();
-            return returnValue;
+            return this.ocx.GetFormFieldNames();
         }
 
         /// <summary>
@@ -2524,8 +2505,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreatePDFFileAttachment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFtoolkitX.gtPDFFileAttachmentX returnValue = this.ocx.CreatePDFFileAttachment();
-            return returnValue;
+            return this.ocx.CreatePDFFileAttachment();
         }
 
         /// <summary>
@@ -2649,8 +2629,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.LoadFromFile(fileName);
-            return returnValue;
+            return this.ocx.LoadFromFile(fileName);
         }
 
         /// <summary>
@@ -2662,8 +2641,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXMLMetadata", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetXMLMetadata();
-            return returnValue;
+            return this.ocx.GetXMLMetadata();
         }
 
         /// <summary>
@@ -2675,8 +2653,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageRotate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPageRotate(pageNo);
-            return returnValue;
+            return this.ocx.GetPageRotate(pageNo);
         }
 
         /// <summary>
@@ -2688,8 +2665,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFormFieldName(fieldNo);
-            return returnValue;
+            return this.ocx.GetFormFieldName(fieldNo);
         }
 
         /// <summary>
@@ -2701,8 +2677,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldIndexOf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetFieldIndexOf(fieldName);
-            return returnValue;
+            return this.ocx.GetFieldIndexOf(fieldName);
         }
 
         /// <summary>
@@ -2714,8 +2689,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetFormFieldCount();
-            return returnValue;
+            return this.ocx.GetFormFieldCount();
         }
 
         /// <summary>
@@ -2859,8 +2833,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DrawTextBiDiModeFlagsReadingOnly();
-            return returnValue;
+            return this.ocx.DrawTextBiDiModeFlagsReadingOnly();
         }
 
         /// <summary>
@@ -2884,8 +2857,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRightToLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsRightToLeft();
-            return returnValue;
+            return this.ocx.IsRightToLeft();
         }
 
         /// <summary>
@@ -2897,8 +2869,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftReading", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.UseRightToLeftReading();
-            return returnValue;
+            return this.ocx.UseRightToLeftReading();
         }
 
         /// <summary>
@@ -2910,8 +2881,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.UseRightToLeftScrollBar();
-            return returnValue;
+            return this.ocx.UseRightToLeftScrollBar();
         }
 
         /// <summary>
@@ -2947,8 +2917,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldValueByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFormFieldValueByIndex(fieldNo);
-            return returnValue;
+            return this.ocx.GetFormFieldValueByIndex(fieldNo);
         }
 
         /// <summary>
@@ -2960,8 +2929,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldValueByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFormFieldValueByName(fieldName);
-            return returnValue;
+            return this.ocx.GetFormFieldValueByName(fieldName);
         }
 
         /// <summary>
@@ -3009,8 +2977,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldTypeByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFtoolkitX.TxgtPDFFormFieldType returnValue = this.ocx.GetFormFieldTypeByName(fieldName);
-            return returnValue;
+            return this.ocx.GetFormFieldTypeByName(fieldName);
         }
 
         /// <summary>
@@ -3022,8 +2989,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldTypeByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFtoolkitX.TxgtPDFFormFieldType returnValue = this.ocx.GetFormFieldTypeByIndex(fieldNo);
-            return returnValue;
+            return this.ocx.GetFormFieldTypeByIndex(fieldNo);
         }
 
         /// <summary>
@@ -3035,8 +3001,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldDescriptionByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFormFieldDescriptionByIndex(fieldNo);
-            return returnValue;
+            return this.ocx.GetFormFieldDescriptionByIndex(fieldNo);
         }
 
         /// <summary>
@@ -3048,8 +3013,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldDescriptionByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFormFieldDescriptionByName(fieldName);
-            return returnValue;
+            return this.ocx.GetFormFieldDescriptionByName(fieldName);
         }
 
         /// <summary>
@@ -3061,8 +3025,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldAllowedValuesByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetFormFieldAllowedValuesByName(fieldName);
-            return returnValue;
+            return this.ocx.GetFormFieldAllowedValuesByName(fieldName);
         }
 
         /// <summary>
@@ -3074,8 +3037,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldAllowedValuesByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetFormFieldAllowedValuesByIndex(fieldNo);
-            return returnValue;
+            return this.ocx.GetFormFieldAllowedValuesByIndex(fieldNo);
         }
 
         /// <summary>
@@ -3087,8 +3049,7 @@ namespace AxPDFtoolkitX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormFieldValues", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetFormFieldValues();
-            return returnValue;
+            return this.ocx.GetFormFieldValues();
         }
 
         /// <summary>

@@ -786,9 +786,7 @@ public class AxgtPDFPrinterX : AxHost
             throw new AxHost.InvalidActiveXStateException("GetInstalledPrinters", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
 
-        object result = ocx.GetInstalledPrinters();
-
-        return result;
+        return ocx.GetInstalledPrinters();
     }
 
     public virtual bool SelectPrinterByIndex(int printerIndex)
@@ -798,9 +796,7 @@ public class AxgtPDFPrinterX : AxHost
             throw new AxHost.InvalidActiveXStateException("SelectPrinterByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
 
-        bool result = ocx.SelectPrinterByIndex(printerIndex);
-
-        return result;
+        return ocx.SelectPrinterByIndex(printerIndex);
     }
 
     public virtual bool SelectPrinterByName(string printerName)
@@ -810,9 +806,7 @@ public class AxgtPDFPrinterX : AxHost
             throw new AxHost.InvalidActiveXStateException("SelectPrinterByName", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
 
-        bool result = ocx.SelectPrinterByName(printerName);
-
-        return result;
+        return ocx.SelectPrinterByName(printerName);
     }
 
     protected override void CreateSink()
