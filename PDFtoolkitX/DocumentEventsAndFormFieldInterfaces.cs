@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace PDFtoolkitX
 {
-	[ComImport, Guid("742FE3A1-B50A-4F77-9E84-DDB9D83D919A"), TypeLibType((short)0x1000), InterfaceType((short)2)]
+	[ComImport, Guid("742FE3A1-B50A-4F77-9E84-DDB9D83D919A"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IgtPDFDocumentXEvents
 	{
 		[DispId(0xc9), PreserveSig, MethodImpl(MethodImplOptions.InternalCall)]
@@ -69,13 +69,13 @@ namespace PDFtoolkitX
 	public delegate void IgtPDFDocumentXEvents_OnStatusMessageEventHandler([In, MarshalAs(UnmanagedType.BStr)] string StatMsg);
 	[ComVisible(false)]
 	public delegate void IgtPDFDocumentXEvents_OnWarningEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Warning);
-	[ComImport, Guid("9A884566-3479-4209-ADC0-089A2E95513A"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("9A884566-3479-4209-ADC0-089A2E95513A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IgtPDFFileAttachmentX
 	{
 		[DispId(208), MethodImpl(MethodImplOptions.InternalCall)]
 		void SetBounds([In] double Left, [In] double Top, [In] double Rigth, [In] double Bottom);
 	}
-	[ComImport, TypeLibType((short)0x1040), Guid("1887F733-4E7A-40F9-AAA5-0E644AF40D12")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("1887F733-4E7A-40F9-AAA5-0E644AF40D12")]
 	public interface IgtPDFFormCheckBoxX : IgtPDFFormFieldX
 	{
 		[DispId(216), MethodImpl(MethodImplOptions.InternalCall)]
@@ -93,7 +93,7 @@ namespace PDFtoolkitX
 		[DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
 		void SetURIAction([MarshalAs(UnmanagedType.Interface), In] gtPDFURIActionX Action);
 	}
-	[Guid("242567F8-0A1B-4943-A2FB-19DC07537CEE"), ComImport, TypeLibType((short)4160)]
+	[Guid("242567F8-0A1B-4943-A2FB-19DC07537CEE"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IgtPDFFormComboBoxX : IgtPDFFormFieldX
 	{
 		[DispId(216), MethodImpl(MethodImplOptions.InternalCall)]
@@ -113,7 +113,7 @@ namespace PDFtoolkitX
 		[DispId(0x130), MethodImpl(MethodImplOptions.InternalCall)]
 		int AddItem([In, MarshalAs(UnmanagedType.BStr)] string Item);
 	}
-	[Guid("92BC86AD-DBF8-48C1-80A9-53F6EA35B205"), ComImport, TypeLibType((short)0x1040)]
+	[Guid("92BC86AD-DBF8-48C1-80A9-53F6EA35B205"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IgtPDFFormFieldX
 	{
 		[DispId(216), MethodImpl(MethodImplOptions.InternalCall)]
@@ -131,7 +131,7 @@ namespace PDFtoolkitX
 		[DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
 		void SetURIAction([MarshalAs(UnmanagedType.Interface), In] gtPDFURIActionX Action);
 	}
-	[ComImport, TypeLibType((short)4160), Guid("466B2C74-D5B3-465F-97FF-C4ED522FFC02")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("466B2C74-D5B3-465F-97FF-C4ED522FFC02")]
 	public interface IgtPDFFormListBoxX : IgtPDFFormFieldX
 	{
 		[DispId(216), MethodImpl(MethodImplOptions.InternalCall)]
@@ -151,7 +151,7 @@ namespace PDFtoolkitX
 		[DispId(0x12f), MethodImpl(MethodImplOptions.InternalCall)]
 		int AddItem([MarshalAs(UnmanagedType.BStr), In] string Item);
 	}
-	[ComImport, Guid("73CA7CFF-5F35-4A5C-B864-179FD859A9C1"), TypeLibType((short)4160)]
+	[ComImport, Guid("73CA7CFF-5F35-4A5C-B864-179FD859A9C1"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IgtPDFFormPushButtonX : IgtPDFFormFieldX
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(216)]
@@ -169,7 +169,7 @@ namespace PDFtoolkitX
 		[DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
 		void SetURIAction([In, MarshalAs(UnmanagedType.Interface)] gtPDFURIActionX Action);
 	}
-	[ComImport, TypeLibType((short)0x1040), Guid("BAB62A57-7061-4692-9D1B-67EE2A1A6F32")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("BAB62A57-7061-4692-9D1B-67EE2A1A6F32")]
 	public interface IgtPDFFormRadioButtonX : IgtPDFFormFieldX
 	{
 		[DispId(216), MethodImpl(MethodImplOptions.InternalCall)]
