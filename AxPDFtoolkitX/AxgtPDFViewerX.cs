@@ -21,9 +21,9 @@ namespace AxPDFtoolkitX
         private AxgtPDFViewerXEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
         
-        private IgtPDFViewerXEvents_OnViewerMouseDownEventHandler  onviewermousedownEvent;
-        private IgtPDFViewerXEvents_OnViewerMouseUpEventHandler    onviewermouseupEvent;
-        private IgtPDFViewerXEvents_OnViewerMouseMoveEventHandler  onviewermousemoveEvent;
+        private IgtPDFViewerXEvents_OnViewerMouseDownEventHandler  onViewerMouseDownEvent;
+        private IgtPDFViewerXEvents_OnViewerMouseUpEventHandler    onViewerMouseUpEvent;
+        private IgtPDFViewerXEvents_OnViewerMouseMoveEventHandler  onViewerMouseMoveEvent;
         
         #region  Constructor 
         
@@ -1328,12 +1328,12 @@ namespace AxPDFtoolkitX
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
 			{
-                onviewermousedownEvent += value;
+                onViewerMouseDownEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
 			{
-                onviewermousedownEvent -= value;
+                onViewerMouseDownEvent -= value;
 			}
 		}
 		
@@ -1342,12 +1342,12 @@ namespace AxPDFtoolkitX
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                onviewermouseupEvent += value;
+                onViewerMouseUpEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                onviewermouseupEvent -= value;
+                onViewerMouseUpEvent -= value;
             }
         }
         
@@ -1356,12 +1356,12 @@ namespace AxPDFtoolkitX
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                onviewermousemoveEvent += value;
+                onViewerMouseMoveEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                onviewermousemoveEvent -= value;
+                onViewerMouseMoveEvent -= value;
             }
         }
 		#endregion
@@ -1421,25 +1421,25 @@ namespace AxPDFtoolkitX
         
         internal void RaiseOnOnViewerMouseDown(Object sender, IgtPDFViewerXEvents_OnViewerMouseDownEvent e)
 		{
-            if (onviewermousedownEvent != null)
+            if (onViewerMouseDownEvent != null)
 			{
-                onviewermousedownEvent(sender, e);
+                onViewerMouseDownEvent(sender, e);
 			}
 		}
         
 		internal void RaiseOnOnViewerMouseUp(Object sender, IgtPDFViewerXEvents_OnViewerMouseUpEvent e)
 		{
-            if (onviewermouseupEvent != null)
+            if (onViewerMouseUpEvent != null)
 			{
-                onviewermouseupEvent(sender, e);
+                onViewerMouseUpEvent(sender, e);
 			}
 		}
 
         internal void RaiseOnOnViewerMouseMove(Object sender, IgtPDFViewerXEvents_OnViewerMouseMoveEvent e)
         {
-            if (onviewermousemoveEvent != null)
+            if (onViewerMouseMoveEvent != null)
             {
-                onviewermousemoveEvent(sender, e);
+                onViewerMouseMoveEvent(sender, e);
             }
         }
         #endregion
